@@ -6,10 +6,104 @@ namespace ConstanciaConPromedioAnual {
     ///Represents a strongly typed in-memory cache of data.
     ///</summary>
     public partial class escolarDataSet : global::System.Data.DataSet {
+        
+        private ConstanciaConPromedioAnualDataTable tableConstanciaConPromedioAnual;
+        
+        private AutoridadesDataTable tableAutoridades;
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public escolarDataSet() {
+            this.BeginInit();
+            this.InitClass();
+            this.EndInit();
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public ConstanciaConPromedioAnualDataTable ConstanciaConPromedioAnual {
+            get {
+                return this.tableConstanciaConPromedioAnual;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public AutoridadesDataTable Autoridades {
+            get {
+                return this.tableAutoridades;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private void InitClass() {
+            this.DataSetName = "escolarDataSet";
+            this.Prefix = "";
+            this.Namespace = "http://tempuri.org/escolarDataSet.xsd";
+            this.EnforceConstraints = true;
+            this.tableConstanciaConPromedioAnual = new ConstanciaConPromedioAnualDataTable();
+            base.Tables.Add(this.tableConstanciaConPromedioAnual);
+            this.tableAutoridades = new AutoridadesDataTable();
+            base.Tables.Add(this.tableAutoridades);
+        }
+        
+        public delegate void ConstanciaConPromedioAnualRowChangeEventHandler(object sender, ConstanciaConPromedioAnualRowChangeEvent e);
+        
+        public delegate void AutoridadesRowChangeEventHandler(object sender, AutoridadesRowChangeEvent e);
+        
         /// <summary>
         ///Represents the strongly named DataTable class.
         ///</summary>
         public partial class ConstanciaConPromedioAnualDataTable : global::System.Data.TypedTableBase<ConstanciaConPromedioAnualRow> {
+            
+            private global::System.Data.DataColumn columnclave_unica;
+            
+            private global::System.Data.DataColumn columninfo_general;
+            
+            private global::System.Data.DataColumn columncursando_actual;
+            
+            private global::System.Data.DataColumn columnsem_aprobados;
+            
+            private global::System.Data.DataColumn columnfecha_actual;
+            
+            private global::System.Data.DataColumn columnautoridad1_nombre;
+            
+            private global::System.Data.DataColumn columnautoridad1_cargo;
+            
+            private global::System.Data.DataColumn columnautoridad2_nombre;
+            
+            private global::System.Data.DataColumn columnautoridad2_cargo;
+            
+            private global::System.Data.DataColumn columnnombre_promedio1;
+            
+            private global::System.Data.DataColumn columnpromedio1;
+            
+            private global::System.Data.DataColumn columnnombre_promedio2;
+            
+            private global::System.Data.DataColumn columnpromedio_anual;
+            
+            private global::System.Data.DataColumn columnpromedio2;
+            
+            private global::System.Data.DataColumn columntexto_inicio;
+            
+            private global::System.Data.DataColumn columnVoBo;
+            
+            private global::System.Data.DataColumn columnlema_facultad;
+            
+            private global::System.Data.DataColumn columnlema_semestre;
+            
+            private ConstanciaConPromedioAnualRowChangeEventHandler a;
+            
+            private ConstanciaConPromedioAnualRowChangeEventHandler b;
+            
+            private ConstanciaConPromedioAnualRowChangeEventHandler c;
+            
+            private ConstanciaConPromedioAnualRowChangeEventHandler d;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public ConstanciaConPromedioAnualDataTable() {
+                this.TableName = "ConstanciaConPromedioAnual";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn lema_facultadColumn {
@@ -631,6 +725,88 @@ namespace ConstanciaConPromedioAnual {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void RemoveAutoridadesRow(AutoridadesRow row) {
                 this.Rows.Remove(row);
+            }
+        }
+        
+        /// <summary>
+        ///Represents strongly named DataRow class.
+        ///</summary>
+        public partial class ConstanciaConPromedioAnualRow : global::System.Data.DataRow {
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal ConstanciaConPromedioAnualRow(global::System.Data.DataRowBuilder rb) : 
+                    base(rb) {
+            }
+        }
+        
+        /// <summary>
+        ///Represents strongly named DataRow class.
+        ///</summary>
+        public partial class AutoridadesRow : global::System.Data.DataRow {
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal AutoridadesRow(global::System.Data.DataRowBuilder rb) : 
+                    base(rb) {
+            }
+        }
+        
+        /// <summary>
+        ///Row event argument class
+        ///</summary>
+        public class ConstanciaConPromedioAnualRowChangeEvent : global::System.EventArgs {
+            
+            private ConstanciaConPromedioAnualRow eventRow;
+            
+            private global::System.Data.DataRowAction eventAction;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public ConstanciaConPromedioAnualRowChangeEvent(ConstanciaConPromedioAnualRow row, global::System.Data.DataRowAction action) {
+                this.eventRow = row;
+                this.eventAction = action;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public ConstanciaConPromedioAnualRow Row {
+                get {
+                    return this.eventRow;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataRowAction Action {
+                get {
+                    return this.eventAction;
+                }
+            }
+        }
+        
+        /// <summary>
+        ///Row event argument class
+        ///</summary>
+        public class AutoridadesRowChangeEvent : global::System.EventArgs {
+            
+            private AutoridadesRow eventRow;
+            
+            private global::System.Data.DataRowAction eventAction;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public AutoridadesRowChangeEvent(AutoridadesRow row, global::System.Data.DataRowAction action) {
+                this.eventRow = row;
+                this.eventAction = action;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public AutoridadesRow Row {
+                get {
+                    return this.eventRow;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataRowAction Action {
+                get {
+                    return this.eventAction;
+                }
             }
         }
     }
