@@ -98,13 +98,13 @@ namespace ConstanciaConPromedioAnual {
             
             private global::System.Data.DataColumn columnlema_semestre;
             
-            private ConstanciaConPromedioAnualRowChangeEventHandler a;
+            private ConstanciaConPromedioAnualRowChangeEventHandler rowChangingHandler;
             
-            private ConstanciaConPromedioAnualRowChangeEventHandler b;
+            private ConstanciaConPromedioAnualRowChangeEventHandler rowChangedHandler;
             
-            private ConstanciaConPromedioAnualRowChangeEventHandler c;
+            private ConstanciaConPromedioAnualRowChangeEventHandler rowDeletingHandler;
             
-            private ConstanciaConPromedioAnualRowChangeEventHandler d;
+            private ConstanciaConPromedioAnualRowChangeEventHandler rowDeletedHandler;
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public ConstanciaConPromedioAnualDataTable() {
@@ -146,44 +146,44 @@ namespace ConstanciaConPromedioAnual {
             public event ConstanciaConPromedioAnualRowChangeEventHandler ConstanciaConPromedioAnualRowChanging {
                 [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 add {
-                    this.a = ((ConstanciaConPromedioAnualRowChangeEventHandler)(global::System.Delegate.Combine(this.a, value)));
+                    this.rowChangingHandler = ((ConstanciaConPromedioAnualRowChangeEventHandler)(global::System.Delegate.Combine(this.rowChangingHandler, value)));
                 }
                 [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 remove {
-                    this.a = ((ConstanciaConPromedioAnualRowChangeEventHandler)(global::System.Delegate.Remove(this.a, value)));
+                    this.rowChangingHandler = ((ConstanciaConPromedioAnualRowChangeEventHandler)(global::System.Delegate.Remove(this.rowChangingHandler, value)));
                 }
             }
             
             public event ConstanciaConPromedioAnualRowChangeEventHandler ConstanciaConPromedioAnualRowChanged {
                 [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 add {
-                    this.b = ((ConstanciaConPromedioAnualRowChangeEventHandler)(global::System.Delegate.Combine(this.b, value)));
+                    this.rowChangedHandler = ((ConstanciaConPromedioAnualRowChangeEventHandler)(global::System.Delegate.Combine(this.rowChangedHandler, value)));
                 }
                 [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 remove {
-                    this.b = ((ConstanciaConPromedioAnualRowChangeEventHandler)(global::System.Delegate.Remove(this.b, value)));
+                    this.rowChangedHandler = ((ConstanciaConPromedioAnualRowChangeEventHandler)(global::System.Delegate.Remove(this.rowChangedHandler, value)));
                 }
             }
             
             public event ConstanciaConPromedioAnualRowChangeEventHandler ConstanciaConPromedioAnualRowDeleting {
                 [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 add {
-                    this.c = ((ConstanciaConPromedioAnualRowChangeEventHandler)(global::System.Delegate.Combine(this.c, value)));
+                    this.rowDeletingHandler = ((ConstanciaConPromedioAnualRowChangeEventHandler)(global::System.Delegate.Combine(this.rowDeletingHandler, value)));
                 }
                 [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 remove {
-                    this.c = ((ConstanciaConPromedioAnualRowChangeEventHandler)(global::System.Delegate.Remove(this.c, value)));
+                    this.rowDeletingHandler = ((ConstanciaConPromedioAnualRowChangeEventHandler)(global::System.Delegate.Remove(this.rowDeletingHandler, value)));
                 }
             }
             
             public event ConstanciaConPromedioAnualRowChangeEventHandler ConstanciaConPromedioAnualRowDeleted {
                 [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 add {
-                    this.d = ((ConstanciaConPromedioAnualRowChangeEventHandler)(global::System.Delegate.Combine(this.d, value)));
+                    this.rowDeletedHandler = ((ConstanciaConPromedioAnualRowChangeEventHandler)(global::System.Delegate.Combine(this.rowDeletedHandler, value)));
                 }
                 [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 remove {
-                    this.d = ((ConstanciaConPromedioAnualRowChangeEventHandler)(global::System.Delegate.Remove(this.d, value)));
+                    this.rowDeletedHandler = ((ConstanciaConPromedioAnualRowChangeEventHandler)(global::System.Delegate.Remove(this.rowDeletedHandler, value)));
                 }
             }
             
@@ -346,32 +346,32 @@ namespace ConstanciaConPromedioAnual {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanged(e);
-                if ((this.b != null)) {
-                    this.b(this, new ConstanciaConPromedioAnualRowChangeEvent(((ConstanciaConPromedioAnualRow)(e.Row)), e.Action));
+                if ((this.rowChangedHandler != null)) {
+                    this.rowChangedHandler(this, new ConstanciaConPromedioAnualRowChangeEvent(((ConstanciaConPromedioAnualRow)(e.Row)), e.Action));
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanging(e);
-                if ((this.a != null)) {
-                    this.a(this, new ConstanciaConPromedioAnualRowChangeEvent(((ConstanciaConPromedioAnualRow)(e.Row)), e.Action));
+                if ((this.rowChangingHandler != null)) {
+                    this.rowChangingHandler(this, new ConstanciaConPromedioAnualRowChangeEvent(((ConstanciaConPromedioAnualRow)(e.Row)), e.Action));
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleted(e);
-                if ((this.d != null)) {
-                    this.d(this, new ConstanciaConPromedioAnualRowChangeEvent(((ConstanciaConPromedioAnualRow)(e.Row)), e.Action));
+                if ((this.rowDeletedHandler != null)) {
+                    this.rowDeletedHandler(this, new ConstanciaConPromedioAnualRowChangeEvent(((ConstanciaConPromedioAnualRow)(e.Row)), e.Action));
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleting(e);
-                if ((this.c != null)) {
-                    this.c(this, new ConstanciaConPromedioAnualRowChangeEvent(((ConstanciaConPromedioAnualRow)(e.Row)), e.Action));
+                if ((this.rowDeletingHandler != null)) {
+                    this.rowDeletingHandler(this, new ConstanciaConPromedioAnualRowChangeEvent(((ConstanciaConPromedioAnualRow)(e.Row)), e.Action));
                 }
             }
             
